@@ -1,0 +1,1 @@
+<%@ Control Inherits="UserInfo_temp_UserLeft" %>
