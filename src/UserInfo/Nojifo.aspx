@@ -1,0 +1,2 @@
+<%@ Page %>
+Your mail is not activated yet.
